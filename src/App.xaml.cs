@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Exxxam
+{
+    public partial class App : Application
+    {
+    }
+}
